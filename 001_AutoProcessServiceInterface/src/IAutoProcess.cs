@@ -1,0 +1,15 @@
+using System;
+
+namespace AutoProcessService.Interface {
+    public abstract class IAutoProcess {
+        private static int interval = 12;
+
+        public abstract void Execute(DateTime handleTime);
+
+
+        public static int Interval {
+            get { return IAutoProcess.interval; }
+            set { IAutoProcess.interval = value; }
+        }
+    }
+}

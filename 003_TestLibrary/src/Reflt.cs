@@ -1,0 +1,10 @@
+namespace TestLibrary
+{
+    public class Reflt
+    {
+        public string TestMethod()
+        {
+            return "hello!";
+        }
+    }
+}
