@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
@@ -13,6 +14,7 @@ namespace TestWorkbench
             XElement xe = XElement.Parse("<ul><li>aaaaaa</li><li>bbbbbbbbbb</li><li>cccccc</li></ul>");
             xe.XPathSelectElements("//li").Remove();
             xe.Add(XElement.Parse("<sps><li>aaaaaa</li><li>bbbbbbbbbb</li></sps>").Elements());
+            Console.WriteLine(xe);
         }
 
         private static string ConactCharList(List<char> list)
