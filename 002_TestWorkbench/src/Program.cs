@@ -17,7 +17,7 @@ namespace TestWorkbench
             Console.WriteLine(xe);
         }
 
-        private static string ConactCharList(List<char> list)
+        private static string ConcatCharList(List<char> list)
         {
             StringBuilder sb = new StringBuilder();
             foreach(char c in list)
