@@ -8,8 +8,8 @@ namespace AutoProcessService.Interface {
 
 
         public static int Interval {
-            get { return IAutoProcess.interval; }
-            set { IAutoProcess.interval = value; }
+            get { return interval; }
+            set { interval = value; }
         }
     }
 }

@@ -15,7 +15,7 @@ namespace Lending.RMF.AutoProcessService.Interface
         {
             get
             {
-                return IAutoProcess.interval;
+                return interval;
             }
             set
             {
